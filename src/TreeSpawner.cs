@@ -13,7 +13,7 @@ public class TreeSpawner : MonoBehaviour
     {
         planet = FindObjectOfType<PlanetGravity>().transform;
         // Overrides the Inspector value: a scale of 200 gives 99.
-        planetRadius = planet.transform.lossyScale.x / 2 - 1;
+        planetRadius = planet.lossyScale.x / 2 - 1;
     }
 
     private void Start()

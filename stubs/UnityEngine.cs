@@ -20,7 +20,6 @@ public class Transform
     public Vector3 position, lossyScale;
     public Quaternion rotation;
     public Transform parent;
-    public Transform transform => this;
     public void SetParent(Transform p) => parent = p;
     public void LookAt(Transform target) { }
     public void Rotate(float x, float y, float z) { }
